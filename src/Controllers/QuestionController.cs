@@ -1,0 +1,50 @@
+using System;
+using System.Web;
+using System.Web.Mvc;
+using mvcForumapp.Models;
+
+namespace mvcForumapp.Controllers
+{
+    public class QuestionController : Controller
+    {
+        [HttpGet]
+        public ActionResult PostQuestion()
+        {
+            int TechID = Convert.ToInt16(Request.QueryString["TechID"].ToString());
+
+            return View();
+        }
+
+        [HttpPost]
+        public ActionResult PostQuestion(Questions user)
+        {
+            int TechID = 0;
+            if(ModelState.IsValid)
+            {
+                TechID = Convert.ToInt16(Request.QueryString["TechID"].ToString());
+
+                using (var db = new newForumDBEntities())
+                {
+                    var qn = db.tblQuestions.CreateObject();
+
+                    qn.TechID = Convert.ToInt16(Request.QueryString["TechID"].ToString());
+                    qn.QuestionTitle = user.TopicTitle;
+                    qn.QuestionDesc = user.TopicContent;
+                    qn.DatePosted = DateTime.Now;
+                    qn.UserName = Session["UserName"].ToString();
+                    qn.viewCount = 0;
+                    qn.ReplyCount = 0;
+                    db.tblQuestions.AddObject(qn);
+                    
+                    db.SaveChanges();
+
+                    return RedirectToAction("DisplayQuestions", "Technology", new { TechID = TechID });
+
+                }
+            }
+            else
+                return View(user);
+        }
+
+    }
+}

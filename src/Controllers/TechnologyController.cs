@@ -1,0 +1,29 @@
+using System;
+using System.Linq;
+using System.Web.Mvc;
+
+namespace mvcForumapp.Controllers
+{
+    public class TechnologyController : Controller
+    {
+        newForumDBEntities db =
+          new newForumDBEntities();
+
+        public ActionResult Index()
+        {
+            var TecResult = db.TechResult().ToList();
+
+            return View(TecResult);
+        }
+
+        public ActionResult DisplayQuestions()
+        {
+            int aa = Convert.ToInt16(Request.QueryString["TechID"].ToString());
+
+            var Question = db.QuestionList(aa).ToList();
+
+            return View(Question);
+        }
+
+    }
+}
