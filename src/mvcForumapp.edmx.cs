@@ -1,5 +1,58 @@
 namespace mvcForumapp {
     
+    #region Contexts
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    public partial class newForumDBEntities : global::System.Data.Objects.ObjectContext {
+        /// <summary>
+        /// Initializes a new newForumDBEntities object using the connection string found in the 'newForumDBEntities' section of the application configuration file.
+        /// </summary>
+        public newForumDBEntities() : 
+                base("name=newForumDBEntities", "newForumDBEntities") {
+        }
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        public global::System.Data.Objects.ObjectSet<global::mvcForumapp.tblUser> tblUsers {
+            get {
+                if ((_tblUsers == null)) {
+                    _tblUsers = base.CreateObjectSet<global::mvcForumapp.tblUser>("tblUsers");
+                }
+                return _tblUsers;
+            }
+        }
+        private global::System.Data.Objects.ObjectSet<global::mvcForumapp.tblUser> _tblUsers;
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        public global::System.Data.Objects.ObjectSet<global::mvcForumapp.tblQuestion> tblQuestions {
+            get {
+                if ((_tblQuestions == null)) {
+                    _tblQuestions = base.CreateObjectSet<global::mvcForumapp.tblQuestion>("tblQuestions");
+                }
+                return _tblQuestions;
+            }
+        }
+        private global::System.Data.Objects.ObjectSet<global::mvcForumapp.tblQuestion> _tblQuestions;
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        public global::System.Data.Objects.ObjectResult<global::mvcForumapp.TechResult_Result> TechResult() {
+            return base.ExecuteFunction<global::mvcForumapp.TechResult_Result>("TechResult");
+        }
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        /// <param name="techID">No Metadata Documentation available.</param>
+        public global::System.Data.Objects.ObjectResult<global::mvcForumapp.QuestionList_Result> QuestionList(int techID) {
+            global::System.Data.Objects.ObjectParameter techIDParameter = new global::System.Data.Objects.ObjectParameter("TechID", techID);
+            return base.ExecuteFunction<global::mvcForumapp.QuestionList_Result>("QuestionList", techIDParameter);
+        }
+    }
+    #endregion
+    
     #region Entities
     
     /// <summary>
@@ -148,6 +201,177 @@ namespace mvcForumapp {
         private byte[] _Photo;
         partial void OnPhotoChanging(byte[] value);
         partial void OnPhotoChanged();
+    }
+    
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="newForumDBModel", Name="tblQuestion")]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Serializable()]
+    public partial class tblQuestion : global::System.Data.Objects.DataClasses.EntityObject {
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public int QuestionID {
+            get {
+                return _QuestionID;
+            }
+            set {
+                if ((_QuestionID != value)) {
+                    OnQuestionIDChanging(value);
+                    ReportPropertyChanging("QuestionID");
+                    _QuestionID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("QuestionID");
+                    OnQuestionIDChanged();
+                }
+            }
+        }
+        private int _QuestionID;
+        partial void OnQuestionIDChanging(int value);
+        partial void OnQuestionIDChanged();
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public int TechID {
+            get {
+                return _TechID;
+            }
+            set {
+                OnTechIDChanging(value);
+                ReportPropertyChanging("TechID");
+                _TechID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("TechID");
+                OnTechIDChanged();
+            }
+        }
+        private int _TechID;
+        partial void OnTechIDChanging(int value);
+        partial void OnTechIDChanged();
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string QuestionTitle {
+            get {
+                return _QuestionTitle;
+            }
+            set {
+                OnQuestionTitleChanging(value);
+                ReportPropertyChanging("QuestionTitle");
+                _QuestionTitle = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                ReportPropertyChanged("QuestionTitle");
+                OnQuestionTitleChanged();
+            }
+        }
+        private string _QuestionTitle;
+        partial void OnQuestionTitleChanging(string value);
+        partial void OnQuestionTitleChanged();
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string QuestionDesc {
+            get {
+                return _QuestionDesc;
+            }
+            set {
+                OnQuestionDescChanging(value);
+                ReportPropertyChanging("QuestionDesc");
+                _QuestionDesc = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                ReportPropertyChanged("QuestionDesc");
+                OnQuestionDescChanged();
+            }
+        }
+        private string _QuestionDesc;
+        partial void OnQuestionDescChanging(string value);
+        partial void OnQuestionDescChanged();
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.DateTime DatePosted {
+            get {
+                return _DatePosted;
+            }
+            set {
+                OnDatePostedChanging(value);
+                ReportPropertyChanging("DatePosted");
+                _DatePosted = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("DatePosted");
+                OnDatePostedChanged();
+            }
+        }
+        private global::System.DateTime _DatePosted;
+        partial void OnDatePostedChanging(global::System.DateTime value);
+        partial void OnDatePostedChanged();
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string UserName {
+            get {
+                return _UserName;
+            }
+            set {
+                OnUserNameChanging(value);
+                ReportPropertyChanging("UserName");
+                _UserName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                ReportPropertyChanged("UserName");
+                OnUserNameChanged();
+            }
+        }
+        private string _UserName;
+        partial void OnUserNameChanging(string value);
+        partial void OnUserNameChanged();
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public int viewCount {
+            get {
+                return _viewCount;
+            }
+            set {
+                OnviewCountChanging(value);
+                ReportPropertyChanging("viewCount");
+                _viewCount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("viewCount");
+                OnviewCountChanged();
+            }
+        }
+        private int _viewCount;
+        partial void OnviewCountChanging(int value);
+        partial void OnviewCountChanged();
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public int ReplyCount {
+            get {
+                return _ReplyCount;
+            }
+            set {
+                OnReplyCountChanging(value);
+                ReportPropertyChanging("ReplyCount");
+                _ReplyCount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("ReplyCount");
+                OnReplyCountChanged();
+            }
+        }
+        private int _ReplyCount;
+        partial void OnReplyCountChanging(int value);
+        partial void OnReplyCountChanged();
     }
     #endregion
     #region Complex Types
