@@ -33,7 +33,7 @@ case "${1:-}" in
         setup
         serve
         # the first request compiles the site
-        curl -s -o /dev/null --retry 30 --retry-connrefused --retry-delay 2 --max-time 120 http://localhost:8080/Login/Login
+        curl -s --retry 30 --retry-connrefused --retry-delay 2 --max-time 120 http://localhost:8080/Login/Login > /dev/null
         dotnet test tests
         ;;
     start)
