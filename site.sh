@@ -7,7 +7,7 @@ cd "$(dirname "$0")"
 root=$PWD
 
 setup() {
-    packages="mono-complete mono-fastcgi-server4 nginx mariadb-server"
+    packages="mono-complete mono-fastcgi-server4 nginx mariadb-server curl"
     if ! dpkg -s $packages >/dev/null 2>&1; then
         apt-get update
         DEBIAN_FRONTEND=noninteractive apt-get install -y $packages
