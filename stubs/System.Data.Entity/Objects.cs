@@ -71,12 +71,13 @@ namespace System.Data.Objects
                     AddParameter(command, parameter.Name, parameter.Value);
                 using (var reader = command.ExecuteReader())
                 {
+                    var properties = Enumerable.Range(0, reader.FieldCount).Select(i => typeof(T).GetProperty(reader.GetName(i))).ToArray();
                     while (reader.Read())
                     {
                         var item = new T();
-                        for (int i = 0; i < reader.FieldCount; i++)
+                        for (int i = 0; i < properties.Length; i++)
                         {
-                            var property = typeof(T).GetProperty(reader.GetName(i));
+                            var property = properties[i];
                             if (property != null && !reader.IsDBNull(i))
                                 property.SetValue(item, Convert.ChangeType(reader.GetValue(i), Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType));
                         }
