@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Net;
 using System.Net.Http;
+using System.Security.Cryptography;
 using MySqlConnector;
 
 namespace mvcForumapp.Tests
@@ -56,8 +58,16 @@ namespace mvcForumapp.Tests
         {
             var user = new User { Name = Unique("user"), Email = Unique("mail") + "@example.com" };
             Scalar("INSERT INTO tblUser (UserName, EmailID, DisplayName, DateJoined, Password, Photo) VALUES (@name, @email, @name, NOW(), @password, @photo)",
-                "@name", user.Name, "@email", user.Email, "@password", Password, "@photo", photo);
+                "@name", user.Name, "@email", user.Email, "@password", Hash(Password), "@photo", photo);
             return user;
+        }
+
+        // The stored form of a password, as README.md makes it: base64 of a salt and the PBKDF2-SHA256 hash.
+        static string Hash(string password)
+        {
+            var salt = Guid.NewGuid().ToByteArray();
+            using (var hash = new Rfc2898DeriveBytes(password, salt, 100000, HashAlgorithmName.SHA256))
+                return Convert.ToBase64String(salt.Concat(hash.GetBytes(32)).ToArray());
         }
 
         public static int AddTechnology() =>

@@ -6,7 +6,7 @@ CREATE TABLE IF NOT EXISTS tblUser (
     EmailID VARCHAR(100) NOT NULL,
     DisplayName VARCHAR(50) NOT NULL,
     DateJoined DATETIME NOT NULL,
-    Password VARCHAR(50) NOT NULL,
+    Password VARCHAR(100) NOT NULL, -- base64 of a salt and a PBKDF2 hash, as LoginController reads it
     Photo LONGBLOB NULL
 );
 

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Security.Cryptography;
 using System.Web;
 using System.Web.Mvc;
 using mvcForumapp.Models;
@@ -52,9 +53,14 @@ namespace mvcForumapp.Controllers
 
             if (user != null)
             {
-                if (user.Password == password)
+                // Password holds, in base64, a 16-byte salt and the 32-byte PBKDF2-SHA256 hash of the password with it
+                byte[] stored = Convert.FromBase64String(user.Password);
+                using (var hash = new Rfc2898DeriveBytes(password, stored.Take(16).ToArray(), 100000, HashAlgorithmName.SHA256))
                 {
-                    isValid = true;
+                    if (hash.GetBytes(32).SequenceEqual(stored.Skip(16)))
+                    {
+                        isValid = true;
+                    }
                 }
             }
         }
