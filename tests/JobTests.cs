@@ -74,6 +74,12 @@ namespace mvcForumapp.Tests
             var tooShort = browser.Post(form, "TopicTitle", title, "TopicContent", "too short");
             Assert.Contains("Length should be between 50 and 100", Browser.Text(tooShort));
 
+            // without a login the form comes back with the question in it, and nothing is posted
+            string loggedOut = Browser.Text(new Browser().Post(form, "TopicTitle", title, "TopicContent", content));
+            Assert.Contains("Log in to post a question", loggedOut);
+            Assert.Contains(content, loggedOut);
+            Assert.Equal(0L, Db.Scalar("SELECT COUNT(*) FROM tblQuestion WHERE QuestionTitle = @title", "@title", title));
+
             var posted = browser.Post(form, "TopicTitle", title, "TopicContent", content);
             Assert.Equal("/Technology/DisplayQuestions?TechID=" + tech, posted.Headers.Location.OriginalString);
             Assert.Contains(title, browser.Text(posted.Headers.Location.OriginalString));

@@ -19,6 +19,8 @@ namespace mvcForumapp.Controllers
         public ActionResult PostQuestion(Questions user)
         {
             int TechID = 0;
+            if (Session["UserName"] == null)
+                ModelState.AddModelError("", "Log in to post a question");
             if(ModelState.IsValid)
             {
                 TechID = Convert.ToInt16(Request.QueryString["TechID"].ToString());
