@@ -10,7 +10,7 @@ namespace mvcForumapp.Controllers
         [HttpGet]
         public ActionResult PostQuestion()
         {
-            int TechID = Convert.ToInt16(Request.QueryString["TechID"].ToString());
+            int TechID = Convert.ToInt32(Request.QueryString["TechID"]);
 
             return View();
         }
@@ -23,13 +23,13 @@ namespace mvcForumapp.Controllers
                 ModelState.AddModelError("", "Log in to post a question");
             if(ModelState.IsValid)
             {
-                TechID = Convert.ToInt16(Request.QueryString["TechID"].ToString());
+                TechID = Convert.ToInt32(Request.QueryString["TechID"].ToString());
 
                 using (var db = new newForumDBEntities())
                 {
                     var qn = db.tblQuestions.CreateObject();
 
-                    qn.TechID = Convert.ToInt16(Request.QueryString["TechID"].ToString());
+                    qn.TechID = Convert.ToInt32(Request.QueryString["TechID"].ToString());
                     qn.QuestionTitle = user.TopicTitle;
                     qn.QuestionDesc = user.TopicContent;
                     qn.DatePosted = DateTime.Now;

@@ -18,7 +18,7 @@ namespace mvcForumapp.Controllers
 
         public ActionResult DisplayQuestions()
         {
-            int aa = Convert.ToInt16(Request.QueryString["TechID"].ToString());
+            int aa = Convert.ToInt32(Request.QueryString["TechID"]);
 
             var Question = db.QuestionList(aa).ToList();
 
