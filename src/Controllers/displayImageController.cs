@@ -25,6 +25,8 @@ namespace mvcForumapp.Controllers
                       where p.UserName == user
                       select p.Photo;
             photo_back_array = img.FirstOrDefault();
+            if (photo_back_array == null)
+                return HttpNotFound();
                 
         return File(photo_back_array, "image/jpeg");
 
