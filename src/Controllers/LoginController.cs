@@ -43,6 +43,13 @@ namespace mvcForumapp.Controllers
             return View(user);
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+                db.Dispose();
+            base.Dispose(disposing);
+        }
+
         
     bool isValid(string Email,string password)
     {

@@ -25,5 +25,12 @@ namespace mvcForumapp.Controllers
             return View(Question);
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+                db.Dispose();
+            base.Dispose(disposing);
+        }
+
     }
 }

@@ -31,5 +31,12 @@ namespace mvcForumapp.Controllers
         return File(photo_back_array, "image/jpeg");
 
          }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+                db.Dispose();
+            base.Dispose(disposing);
+        }
     }
 }
