@@ -27,9 +27,9 @@ namespace mvcForumapp.Controllers
 
                 if (isValid(user.Email, user.password))
                 {
-                    var users = db.tblUsers.FirstOrDefault(u => u.EmailID == user.Email);
+                    var storedUser = db.tblUsers.FirstOrDefault(u => u.EmailID == user.Email);
 
-                    Session["UserName"] = users.UserName;
+                    Session["UserName"] = storedUser.UserName;
 
                     return RedirectToAction("Index", "Technology");
 

@@ -16,7 +16,7 @@ namespace mvcForumapp.Controllers
         }
 
         [HttpPost]
-        public ActionResult PostQuestion(Questions user)
+        public ActionResult PostQuestion(Questions question)
         {
             int TechID = 0;
             if (Session["UserName"] == null)
@@ -30,8 +30,8 @@ namespace mvcForumapp.Controllers
                     var qn = db.tblQuestions.CreateObject();
 
                     qn.TechID = Convert.ToInt32(Request.QueryString["TechID"].ToString());
-                    qn.QuestionTitle = user.TopicTitle;
-                    qn.QuestionDesc = user.TopicContent;
+                    qn.QuestionTitle = question.TopicTitle;
+                    qn.QuestionDesc = question.TopicContent;
                     qn.DatePosted = DateTime.Now;
                     qn.UserName = Session["UserName"].ToString();
                     qn.viewCount = 0;
@@ -45,7 +45,7 @@ namespace mvcForumapp.Controllers
                 }
             }
             else
-                return View(user);
+                return View(question);
         }
 
     }

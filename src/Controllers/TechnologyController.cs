@@ -18,9 +18,9 @@ namespace mvcForumapp.Controllers
 
         public ActionResult DisplayQuestions()
         {
-            int aa = Convert.ToInt32(Request.QueryString["TechID"]);
+            int TechID = Convert.ToInt32(Request.QueryString["TechID"]);
 
-            var Question = db.QuestionList(aa).ToList();
+            var Question = db.QuestionList(TechID).ToList();
 
             return View(Question);
         }

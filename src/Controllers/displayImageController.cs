@@ -20,15 +20,15 @@ namespace mvcForumapp.Controllers
         {
           
             string user = Session["UserName"] as string;
-            byte[] photo_back_array =null;
+            byte[] photo =null;
             var img = from p in db.tblUsers
                       where p.UserName == user
                       select p.Photo;
-            photo_back_array = img.FirstOrDefault();
-            if (photo_back_array == null)
+            photo = img.FirstOrDefault();
+            if (photo == null)
                 return HttpNotFound();
                 
-        return File(photo_back_array, "image/jpeg");
+        return File(photo, "image/jpeg");
 
          }
 
