@@ -29,7 +29,7 @@ namespace mvcForumapp.Controllers
                 {
                     var qn = db.tblQuestions.CreateObject();
 
-                    qn.TechID = Convert.ToInt32(Request.QueryString["TechID"].ToString());
+                    qn.TechID = TechID;
                     qn.QuestionTitle = question.TopicTitle;
                     qn.QuestionDesc = question.TopicContent;
                     qn.DatePosted = DateTime.Now;
