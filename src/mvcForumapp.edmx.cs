@@ -90,17 +90,17 @@ namespace mvcForumapp {
             }
             set {
                 if ((_UserName != value)) {
-                    UserNameChanging(value);
+                    OnUserNameChanging(value);
                     ReportPropertyChanging("UserName");
                     _UserName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("UserName");
-                    UserNameChanged();
+                    OnUserNameChanged();
                 }
             }
         }
         private string _UserName;
-        partial void UserNameChanging(string value);
-        partial void UserNameChanged();
+        partial void OnUserNameChanging(string value);
+        partial void OnUserNameChanged();
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
@@ -111,16 +111,16 @@ namespace mvcForumapp {
                 return _EmailID;
             }
             set {
-                EmailIDChanging(value);
+                OnEmailIDChanging(value);
                 ReportPropertyChanging("EmailID");
                 _EmailID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("EmailID");
-                EmailIDChanged();
+                OnEmailIDChanged();
             }
         }
         private string _EmailID;
-        partial void EmailIDChanging(string value);
-        partial void EmailIDChanged();
+        partial void OnEmailIDChanging(string value);
+        partial void OnEmailIDChanged();
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
@@ -131,16 +131,16 @@ namespace mvcForumapp {
                 return _DisplayName;
             }
             set {
-                DisplayNameChanging(value);
+                OnDisplayNameChanging(value);
                 ReportPropertyChanging("DisplayName");
                 _DisplayName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("DisplayName");
-                DisplayNameChanged();
+                OnDisplayNameChanged();
             }
         }
         private string _DisplayName;
-        partial void DisplayNameChanging(string value);
-        partial void DisplayNameChanged();
+        partial void OnDisplayNameChanging(string value);
+        partial void OnDisplayNameChanged();
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
@@ -151,16 +151,16 @@ namespace mvcForumapp {
                 return _DateJoined;
             }
             set {
-                DateJoinedChanging(value);
+                OnDateJoinedChanging(value);
                 ReportPropertyChanging("DateJoined");
                 _DateJoined = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DateJoined");
-                DateJoinedChanged();
+                OnDateJoinedChanged();
             }
         }
         private global::System.DateTime _DateJoined;
-        partial void DateJoinedChanging(global::System.DateTime value);
-        partial void DateJoinedChanged();
+        partial void OnDateJoinedChanging(global::System.DateTime value);
+        partial void OnDateJoinedChanged();
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
@@ -171,16 +171,16 @@ namespace mvcForumapp {
                 return _Password;
             }
             set {
-                PasswordChanging(value);
+                OnPasswordChanging(value);
                 ReportPropertyChanging("Password");
                 _Password = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Password");
-                PasswordChanged();
+                OnPasswordChanged();
             }
         }
         private string _Password;
-        partial void PasswordChanging(string value);
-        partial void PasswordChanged();
+        partial void OnPasswordChanging(string value);
+        partial void OnPasswordChanged();
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
